@@ -1,0 +1,511 @@
+namespace L2_CSharp_ClientAdmin {
+    using System;
+    using System.Web.Services;
+    using System.Web.Services.Protocols;
+    using System.Xml.Serialization;
+    using System.ComponentModel;
+    
+    
+    public partial class SecurityAdministrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
+        
+        public void CertStoreRemoveKeyAsync(uint KeyPairHandle, object userState) {
+            if ((this.CertStoreRemoveKeyOperationCompleted == null)) {
+                this.CertStoreRemoveKeyOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreRemoveKeyOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreRemoveKey", new object[] {
+                        KeyPairHandle}, this.CertStoreRemoveKeyOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreRemoveKeyOperationCompleted(object arg) {
+            if ((this.bu != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bu(this, new CertStoreRemoveKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreGetPKCS10Request" +
+            "", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreGetPKCS10Request(uint KeyPairHandle, string DNName, string Usage, [System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] out byte[] CertificateRequest) {
+            object[] results = this.Invoke("CertStoreGetPKCS10Request", new object[] {
+                        KeyPairHandle,
+                        DNName,
+                        Usage});
+            CertificateRequest = ((byte[])(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreGetPKCS10Request(uint KeyPairHandle, string DNName, string Usage, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreGetPKCS10Request", new object[] {
+                        KeyPairHandle,
+                        DNName,
+                        Usage}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreGetPKCS10Request(System.IAsyncResult asyncResult, out byte[] CertificateRequest) {
+            object[] results = this.EndInvoke(asyncResult);
+            CertificateRequest = ((byte[])(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreGetPKCS10RequestAsync(uint KeyPairHandle, string DNName, string Usage) {
+            this.CertStoreGetPKCS10RequestAsync(KeyPairHandle, DNName, Usage, null);
+        }
+        
+        public void CertStoreGetPKCS10RequestAsync(uint KeyPairHandle, string DNName, string Usage, object userState) {
+            if ((this.CertStoreGetPKCS10RequestOperationCompleted == null)) {
+                this.CertStoreGetPKCS10RequestOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreGetPKCS10RequestOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreGetPKCS10Request", new object[] {
+                        KeyPairHandle,
+                        DNName,
+                        Usage}, this.CertStoreGetPKCS10RequestOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreGetPKCS10RequestOperationCompleted(object arg) {
+            if ((this.bv != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bv(this, new CertStoreGetPKCS10RequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreAddCert" +
+            "ificate", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreAddCertificate(CertificateType Certificate, out uint CertHandle) {
+            object[] results = this.Invoke("CertStoreAddCertificate", new object[] {
+                        Certificate});
+            CertHandle = ((uint)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreAddCertificate(CertificateType Certificate, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreAddCertificate", new object[] {
+                        Certificate}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreAddCertificate(System.IAsyncResult asyncResult, out uint CertHandle) {
+            object[] results = this.EndInvoke(asyncResult);
+            CertHandle = ((uint)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreAddCertificateAsync(CertificateType Certificate) {
+            this.CertStoreAddCertificateAsync(Certificate, null);
+        }
+        
+        public void CertStoreAddCertificateAsync(CertificateType Certificate, object userState) {
+            if ((this.CertStoreAddCertificateOperationCompleted == null)) {
+                this.CertStoreAddCertificateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreAddCertificateOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreAddCertificate", new object[] {
+                        Certificate}, this.CertStoreAddCertificateOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreAddCertificateOperationCompleted(object arg) {
+            if ((this.bw != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bw(this, new CertStoreAddCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreGetCert" +
+            "ificate", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreGetCertificate(uint CertHandle, out CertificateType Certificate) {
+            object[] results = this.Invoke("CertStoreGetCertificate", new object[] {
+                        CertHandle});
+            Certificate = ((CertificateType)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreGetCertificate(uint CertHandle, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreGetCertificate", new object[] {
+                        CertHandle}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreGetCertificate(System.IAsyncResult asyncResult, out CertificateType Certificate) {
+            object[] results = this.EndInvoke(asyncResult);
+            Certificate = ((CertificateType)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreGetCertificateAsync(uint CertHandle) {
+            this.CertStoreGetCertificateAsync(CertHandle, null);
+        }
+        
+        public void CertStoreGetCertificateAsync(uint CertHandle, object userState) {
+            if ((this.CertStoreGetCertificateOperationCompleted == null)) {
+                this.CertStoreGetCertificateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreGetCertificateOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreGetCertificate", new object[] {
+                        CertHandle}, this.CertStoreGetCertificateOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreGetCertificateOperationCompleted(object arg) {
+            if ((this.bx != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bx(this, new CertStoreGetCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreUpdateCer" +
+            "tificate", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreUpdateCertificate(uint CertHandle, CertificateType Certificate) {
+            object[] results = this.Invoke("CertStoreUpdateCertificate", new object[] {
+                        CertHandle,
+                        Certificate});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreUpdateCertificate(uint CertHandle, CertificateType Certificate, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreUpdateCertificate", new object[] {
+                        CertHandle,
+                        Certificate}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreUpdateCertificate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreUpdateCertificateAsync(uint CertHandle, CertificateType Certificate) {
+            this.CertStoreUpdateCertificateAsync(CertHandle, Certificate, null);
+        }
+        
+        public void CertStoreUpdateCertificateAsync(uint CertHandle, CertificateType Certificate, object userState) {
+            if ((this.CertStoreUpdateCertificateOperationCompleted == null)) {
+                this.CertStoreUpdateCertificateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreUpdateCertificateOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreUpdateCertificate", new object[] {
+                        CertHandle,
+                        Certificate}, this.CertStoreUpdateCertificateOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreUpdateCertificateOperationCompleted(object arg) {
+            if ((this.bz != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.bz(this, new CertStoreUpdateCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreEnumer" +
+            "ateCertificates", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreEnumerateCertificates(string FindByDNName, string FindByUsage, string FindByIssuer, [System.Xml.Serialization.XmlElementAttribute("CertHandles")] out uint[] CertHandles) {
+            object[] results = this.Invoke("CertStoreEnumerateCertificates", new object[] {
+                        FindByDNName,
+                        FindByUsage,
+                        FindByIssuer});
+            CertHandles = ((uint[])(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreEnumerateCertificates(string FindByDNName, string FindByUsage, string FindByIssuer, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreEnumerateCertificates", new object[] {
+                        FindByDNName,
+                        FindByUsage,
+                        FindByIssuer}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreEnumerateCertificates(System.IAsyncResult asyncResult, out uint[] CertHandles) {
+            object[] results = this.EndInvoke(asyncResult);
+            CertHandles = ((uint[])(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreEnumerateCertificatesAsync(string FindByDNName, string FindByUsage, string FindByIssuer) {
+            this.CertStoreEnumerateCertificatesAsync(FindByDNName, FindByUsage, FindByIssuer, null);
+        }
+        
+        public void CertStoreEnumerateCertificatesAsync(string FindByDNName, string FindByUsage, string FindByIssuer, object userState) {
+            if ((this.CertStoreEnumerateCertificatesOperationCompleted == null)) {
+                this.CertStoreEnumerateCertificatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreEnumerateCertificatesOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreEnumerateCertificates", new object[] {
+                        FindByDNName,
+                        FindByUsage,
+                        FindByIssuer}, this.CertStoreEnumerateCertificatesOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreEnumerateCertificatesOperationCompleted(object arg) {
+            if ((this.ca != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ca(this, new CertStoreEnumerateCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/CertStoreRemove" +
+            "Certificate", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint CertStoreRemoveCertificate(uint CertHandle) {
+            object[] results = this.Invoke("CertStoreRemoveCertificate", new object[] {
+                        CertHandle});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginCertStoreRemoveCertificate(uint CertHandle, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("CertStoreRemoveCertificate", new object[] {
+                        CertHandle}, callback, asyncState);
+        }
+        
+        public uint EndCertStoreRemoveCertificate(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void CertStoreRemoveCertificateAsync(uint CertHandle) {
+            this.CertStoreRemoveCertificateAsync(CertHandle, null);
+        }
+        
+        public void CertStoreRemoveCertificateAsync(uint CertHandle, object userState) {
+            if ((this.CertStoreRemoveCertificateOperationCompleted == null)) {
+                this.CertStoreRemoveCertificateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnCertStoreRemoveCertificateOperationCompleted);
+            }
+            this.InvokeAsync("CertStoreRemoveCertificate", new object[] {
+                        CertHandle}, this.CertStoreRemoveCertificateOperationCompleted, userState);
+        }
+        
+        private void OnCertStoreRemoveCertificateOperationCompleted(object arg) {
+            if ((this.cb != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cb(this, new CertStoreRemoveCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/SetTLSCredentia" +
+            "ls", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint SetTLSCredentials(uint CertHandle, [System.Xml.Serialization.XmlIgnoreAttribute()] bool CertHandleSpecified) {
+            object[] results = this.Invoke("SetTLSCredentials", new object[] {
+                        CertHandle,
+                        CertHandleSpecified});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSetTLSCredentials(uint CertHandle, bool CertHandleSpecified, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetTLSCredentials", new object[] {
+                        CertHandle,
+                        CertHandleSpecified}, callback, asyncState);
+        }
+        
+        public uint EndSetTLSCredentials(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void SetTLSCredentialsAsync(uint CertHandle, bool CertHandleSpecified) {
+            this.SetTLSCredentialsAsync(CertHandle, CertHandleSpecified, null);
+        }
+        
+        public void SetTLSCredentialsAsync(uint CertHandle, bool CertHandleSpecified, object userState) {
+            if ((this.SetTLSCredentialsOperationCompleted == null)) {
+                this.SetTLSCredentialsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetTLSCredentialsOperationCompleted);
+            }
+            this.InvokeAsync("SetTLSCredentials", new object[] {
+                        CertHandle,
+                        CertHandleSpecified}, this.SetTLSCredentialsOperationCompleted, userState);
+        }
+        
+        private void OnSetTLSCredentialsOperationCompleted(object arg) {
+            if ((this.cc != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cc(this, new SetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/GetTLSCredenti" +
+            "als", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint GetTLSCredentials(out uint CertHandle, [System.Xml.Serialization.XmlIgnoreAttribute()] out bool CertHandleSpecified) {
+            object[] results = this.Invoke("GetTLSCredentials", new object[0]);
+            CertHandle = ((uint)(results[1]));
+            CertHandleSpecified = ((bool)(results[2]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetTLSCredentials(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetTLSCredentials", new object[0], callback, asyncState);
+        }
+        
+        public uint EndGetTLSCredentials(System.IAsyncResult asyncResult, out uint CertHandle, out bool CertHandleSpecified) {
+            object[] results = this.EndInvoke(asyncResult);
+            CertHandle = ((uint)(results[1]));
+            CertHandleSpecified = ((bool)(results[2]));
+            return ((uint)(results[0]));
+        }
+        
+        public void GetTLSCredentialsAsync() {
+            this.GetTLSCredentialsAsync(null);
+        }
+        
+        public void GetTLSCredentialsAsync(object userState) {
+            if ((this.GetTLSCredentialsOperationCompleted == null)) {
+                this.GetTLSCredentialsOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetTLSCredentialsOperationCompleted);
+            }
+            this.InvokeAsync("GetTLSCredentials", new object[0], this.GetTLSCredentialsOperationCompleted, userState);
+        }
+        
+        private void OnGetTLSCredentialsOperationCompleted(object arg) {
+            if ((this.cd != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cd(this, new GetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/EnableVpnRouti" +
+            "ng", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint EnableVpnRouting(bool Enable) {
+            object[] results = this.Invoke("EnableVpnRouting", new object[] {
+                        Enable});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginEnableVpnRouting(bool Enable, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("EnableVpnRouting", new object[] {
+                        Enable}, callback, asyncState);
+        }
+        
+        public uint EndEnableVpnRouting(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void EnableVpnRoutingAsync(bool Enable) {
+            this.EnableVpnRoutingAsync(Enable, null);
+        }
+        
+        public void EnableVpnRoutingAsync(bool Enable, object userState) {
+            if ((this.EnableVpnRoutingOperationCompleted == null)) {
+                this.EnableVpnRoutingOperationCompleted = new System.Threading.SendOrPostCallback(this.OnEnableVpnRoutingOperationCompleted);
+            }
+            this.InvokeAsync("EnableVpnRouting", new object[] {
+                        Enable}, this.EnableVpnRoutingOperationCompleted, userState);
+        }
+        
+        private void OnEnableVpnRoutingOperationCompleted(object arg) {
+            if ((this.ce != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ce(this, new EnableVpnRoutingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/GetConfigurat" +
+            "ionServerFQDN", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint GetConfigurationServerFQDN(out string fqdn) {
+            object[] results = this.Invoke("GetConfigurationServerFQDN", new object[0]);
+            fqdn = ((string)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetConfigurationServerFQDN(System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetConfigurationServerFQDN", new object[0], callback, asyncState);
+        }
+        
+        public uint EndGetConfigurationServerFQDN(System.IAsyncResult asyncResult, out string fqdn) {
+            object[] results = this.EndInvoke(asyncResult);
+            fqdn = ((string)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void GetConfigurationServerFQDNAsync() {
+            this.GetConfigurationServerFQDNAsync(null);
+        }
+        
+        public void GetConfigurationServerFQDNAsync(object userState) {
+            if ((this.GetConfigurationServerFQDNOperationCompleted == null)) {
+                this.GetConfigurationServerFQDNOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetConfigurationServerFQDNOperationCompleted);
+            }
+            this.InvokeAsync("GetConfigurationServerFQDN", new object[0], this.GetConfigurationServerFQDNOperationCompleted, userState);
+        }
+        
+        private void OnGetConfigurationServerFQDNOperationCompleted(object arg) {
+            if ((this.cf != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cf(this, new GetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/SetConfigurat" +
+            "ionServerFQDN", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint SetConfigurationServerFQDN(string fqdn) {
+            object[] results = this.Invoke("SetConfigurationServerFQDN", new object[] {
+                        fqdn});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSetConfigurationServerFQDN(string fqdn, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetConfigurationServerFQDN", new object[] {
+                        fqdn}, callback, asyncState);
+        }
+        
+        public uint EndSetConfigurationServerFQDN(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void SetConfigurationServerFQDNAsync(string fqdn) {
+            this.SetConfigurationServerFQDNAsync(fqdn, null);
+        }
+        
+        public void SetConfigurationServerFQDNAsync(string fqdn, object userState) {
+            if ((this.SetConfigurationServerFQDNOperationCompleted == null)) {
+                this.SetConfigurationServerFQDNOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetConfigurationServerFQDNOperationCompleted);
+            }
+            this.InvokeAsync("SetConfigurationServerFQDN", new object[] {
+                        fqdn}, this.SetConfigurationServerFQDNOperationCompleted, userState);
+        }
+        
+        private void OnSetConfigurationServerFQDNOperationCompleted(object arg) {
+            if ((this.cg != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.cg(this, new SetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/SetAclEnabled" +
+            "State", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint SetAclEnabledState(uint Handle, bool Enabled) {
+            object[] results = this.Invoke("SetAclEnabledState", new object[] {
+                        Handle,
+                        Enabled});
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginSetAclEnabledState(uint Handle, bool Enabled, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("SetAclEnabledState", new object[] {
+                        Handle,
+                        Enabled}, callback, asyncState);
+        }
+        
+        public uint EndSetAclEnabledState(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((uint)(results[0]));
+        }
+        
+        public void SetAclEnabledStateAsync(uint Handle, bool Enabled) {
+            this.SetAclEnabledStateAsync(Handle, Enabled, null);
+        }
+        
+        public void SetAclEnabledStateAsync(uint Handle, bool Enabled, object userState) {
+            if ((this.SetAclEnabledStateOperationCompleted == null)) {
+                this.SetAclEnabledStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnSetAclEnabledStateOperationCompleted);
+            }
+            this.InvokeAsync("SetAclEnabledState", new object[] {
+                        Handle,
+                        Enabled}, this.SetAclEnabledStateOperationCompleted, userState);
+        }
+        
+        private void OnSetAclEnabledStateOperationCompleted(object arg) {
+            if ((this.ch != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.ch(this, new SetAclEnabledStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+    }
+}
