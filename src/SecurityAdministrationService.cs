@@ -1,4 +1,4 @@
-namespace L2_CSharp_ClientAdmin {
+namespace UnprovisionEx {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;
@@ -17,9 +17,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreRemoveKeyOperationCompleted(object arg) {
-            if ((this.bu != null)) {
+            if ((this.CertStoreRemoveKeyCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bu(this, new CertStoreRemoveKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreRemoveKeyCompleted(this, new CertStoreRemoveKeyCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -63,9 +63,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreGetPKCS10RequestOperationCompleted(object arg) {
-            if ((this.bv != null)) {
+            if ((this.CertStoreGetPKCS10RequestCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bv(this, new CertStoreGetPKCS10RequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreGetPKCS10RequestCompleted(this, new CertStoreGetPKCS10RequestCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -103,9 +103,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreAddCertificateOperationCompleted(object arg) {
-            if ((this.bw != null)) {
+            if ((this.CertStoreAddCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bw(this, new CertStoreAddCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreAddCertificateCompleted(this, new CertStoreAddCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -143,9 +143,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreGetCertificateOperationCompleted(object arg) {
-            if ((this.bx != null)) {
+            if ((this.CertStoreGetCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bx(this, new CertStoreGetCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreGetCertificateCompleted(this, new CertStoreGetCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -184,9 +184,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreUpdateCertificateOperationCompleted(object arg) {
-            if ((this.bz != null)) {
+            if ((this.CertStoreUpdateCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.bz(this, new CertStoreUpdateCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreUpdateCertificateCompleted(this, new CertStoreUpdateCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -230,9 +230,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreEnumerateCertificatesOperationCompleted(object arg) {
-            if ((this.ca != null)) {
+            if ((this.CertStoreEnumerateCertificatesCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ca(this, new CertStoreEnumerateCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreEnumerateCertificatesCompleted(this, new CertStoreEnumerateCertificatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -268,9 +268,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnCertStoreRemoveCertificateOperationCompleted(object arg) {
-            if ((this.cb != null)) {
+            if ((this.CertStoreRemoveCertificateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cb(this, new CertStoreRemoveCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CertStoreRemoveCertificateCompleted(this, new CertStoreRemoveCertificateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -309,9 +309,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnSetTLSCredentialsOperationCompleted(object arg) {
-            if ((this.cc != null)) {
+            if ((this.SetTLSCredentialsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cc(this, new SetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetTLSCredentialsCompleted(this, new SetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -348,9 +348,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnGetTLSCredentialsOperationCompleted(object arg) {
-            if ((this.cd != null)) {
+            if ((this.GetTLSCredentialsCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cd(this, new GetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetTLSCredentialsCompleted(this, new GetTLSCredentialsCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -386,9 +386,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnEnableVpnRoutingOperationCompleted(object arg) {
-            if ((this.ce != null)) {
+            if ((this.EnableVpnRoutingCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ce(this, new EnableVpnRoutingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.EnableVpnRoutingCompleted(this, new EnableVpnRoutingCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -423,9 +423,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnGetConfigurationServerFQDNOperationCompleted(object arg) {
-            if ((this.cf != null)) {
+            if ((this.GetConfigurationServerFQDNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cf(this, new GetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetConfigurationServerFQDNCompleted(this, new GetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -461,9 +461,9 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnSetConfigurationServerFQDNOperationCompleted(object arg) {
-            if ((this.cg != null)) {
+            if ((this.SetConfigurationServerFQDNCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.cg(this, new SetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetConfigurationServerFQDNCompleted(this, new SetConfigurationServerFQDNCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -502,9 +502,49 @@ namespace L2_CSharp_ClientAdmin {
         }
         
         private void OnSetAclEnabledStateOperationCompleted(object arg) {
-            if ((this.ch != null)) {
+            if ((this.SetAclEnabledStateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.ch(this, new SetAclEnabledStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SetAclEnabledStateCompleted(this, new SetAclEnabledStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://schemas.intel.com/platform/client/SecurityAdministration/2006/01/GetAclEnabled" +
+            "State", RequestNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", ResponseNamespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlElementAttribute("StatusCode")]
+        public uint GetAclEnabledState(uint Handle, out bool Enabled) {
+            object[] results = this.Invoke("GetAclEnabledState", new object[] {
+                        Handle});
+            Enabled = ((bool)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetAclEnabledState(uint Handle, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetAclEnabledState", new object[] {
+                        Handle}, callback, asyncState);
+        }
+        
+        public uint EndGetAclEnabledState(System.IAsyncResult asyncResult, out bool Enabled) {
+            object[] results = this.EndInvoke(asyncResult);
+            Enabled = ((bool)(results[1]));
+            return ((uint)(results[0]));
+        }
+        
+        public void GetAclEnabledStateAsync(uint Handle) {
+            this.GetAclEnabledStateAsync(Handle, null);
+        }
+        
+        public void GetAclEnabledStateAsync(uint Handle, object userState) {
+            if ((this.GetAclEnabledStateOperationCompleted == null)) {
+                this.GetAclEnabledStateOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetAclEnabledStateOperationCompleted);
+            }
+            this.InvokeAsync("GetAclEnabledState", new object[] {
+                        Handle}, this.GetAclEnabledStateOperationCompleted, userState);
+        }
+        
+        private void OnGetAclEnabledStateOperationCompleted(object arg) {
+            if ((this.GetAclEnabledStateCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetAclEnabledStateCompleted(this, new GetAclEnabledStateCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
     }

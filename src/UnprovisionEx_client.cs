@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace Microsoft.Manageability.Services.AMT.CoreServices {
+namespace UnprovisionEx {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

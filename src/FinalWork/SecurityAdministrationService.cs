@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace StructuredQuery.Web_References.WebServiceEx {
+namespace UnprovisionEx {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

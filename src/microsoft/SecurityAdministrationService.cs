@@ -1,4 +1,4 @@
-namespace UnprovisionEx.Microsoft {
+namespace UnprovisionEx {
     using System;
     using System.Web.Services;
     using System.Web.Services.Protocols;

@@ -1,3 +1,4 @@
+namespace UnprovisionEx {
 using System.Web.Services;
 using System.ComponentModel;
 using System.Web.Services.Protocols;
@@ -562,4 +563,5 @@ public partial class SecurityAdministrationService : System.Web.Services.Protoco
     public void SetMEBxPasswordAsync(string Password) {
         this.SetMEBxPasswordAsync(Password, null);
     }
+}
 }

@@ -1,6 +1,6 @@
 #pragma warning disable 1591
 
-namespace EvveRen.AMTCommands {
+namespace UnprovisionEx {
     using System;
     using System.Web.Services;
     using System.Diagnostics;
@@ -9,10 +9,6 @@ namespace EvveRen.AMTCommands {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SecurityAdministrationSoapBinding", Namespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01")]
     public partial class SecurityAdministrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         public event PartialUnprovisionCompletedEventHandler PartialUnprovisionCompleted;
 

@@ -1,3 +1,4 @@
+namespace UnprovisionEx {
 [System.ComponentModel.DesignerCategoryAttribute("code")]
 [System.Web.Services.WebServiceBindingAttribute(Name="SecurityAdministrationSoapBinding", Namespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01")]
 [System.Diagnostics.DebuggerStepThroughAttribute()]
@@ -222,4 +223,5 @@ public partial class SecurityAdministrationService : System.Web.Services.Protoco
     
     /// <remarks/>
     public event SetTLSPSKCompletedEventHandler SetTLSPSKCompleted;
+}
 }

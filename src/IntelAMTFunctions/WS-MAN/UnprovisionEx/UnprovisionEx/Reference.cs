@@ -7,10 +7,6 @@ namespace UnprovisionEx {
     using System.ComponentModel;
     
     
-    [System.CodeDom.Compiler.GeneratedCodeAttribute("wsdl", "2.0.50727.1432")]
-    [System.Diagnostics.DebuggerStepThroughAttribute()]
-    [System.ComponentModel.DesignerCategoryAttribute("code")]
-    [System.Web.Services.WebServiceBindingAttribute(Name="SecurityAdministrationSoapBinding", Namespace="http://schemas.intel.com/platform/client/SecurityAdministration/2004/01")]
     public partial class SecurityAdministrationService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
         private void OnGetRealmAuthOptionsOperationCompleted(object arg) {

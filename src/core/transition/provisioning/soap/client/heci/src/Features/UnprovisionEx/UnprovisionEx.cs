@@ -1,3 +1,145 @@
+namespace UnprovisionEx {
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class ResetFlashWearOutProtectionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal ResetFlashWearOutProtectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetAdminAclEntryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetAdminAclEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public string Username {
+        get {
+            RaiseExceptionIfNecessary();
+            return (string)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetAdminAclEntryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetAdminAclEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class AddUserAclEntryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal AddUserAclEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint Handle {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class EnumerateUserAclEntriesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal EnumerateUserAclEntriesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint TotalCount {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[1];
+        }
+    }
+    public uint HandleCount {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[2];
+        }
+    }
+    public uint[] Handles {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint[])results[3];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetUserAclEntryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetUserAclEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public UserAclEntryType Entry {
+        get {
+            RaiseExceptionIfNecessary();
+            return (UserAclEntryType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class UpdateUserAclEntryCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal UpdateUserAclEntryCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
 [System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
 [System.Diagnostics.DebuggerStepThrough]
 [System.ComponentModel.DesignerCategory("code")]
@@ -822,4 +964,605 @@ public class EnableCertificateHashEntryCompletedEventArgs : System.ComponentMode
             return (uint)results[0];
         }
     }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetZeroTouchConfigurationModeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetZeroTouchConfigurationModeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public bool Enabled {
+        get {
+            RaiseExceptionIfNecessary();
+            return (bool)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetZeroTouchConfigurationModeCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetZeroTouchConfigurationModeCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetProvisioningAuditRecordCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetProvisioningAuditRecordCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public ProvisioningAuditRecordType ProvisioningAuditRecord {
+        get {
+            RaiseExceptionIfNecessary();
+            return (ProvisioningAuditRecordType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetProvisioningPIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetProvisioningPIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public byte[] PID {
+        get {
+            RaiseExceptionIfNecessary();
+            return (byte[])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class ExtendProvisioningPeriodCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal ExtendProvisioningPeriodCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetRealmAuthOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetRealmAuthOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public HTTPAuthOptionType HTTPAuthOption {
+        get {
+            RaiseExceptionIfNecessary();
+            return (HTTPAuthOptionType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetRealmAuthOptionsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetRealmAuthOptionsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetEnvironmentDetectionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetEnvironmentDetectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetEnvironmentDetectionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetEnvironmentDetectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public EnvironmentDetectionType Params {
+        get {
+            RaiseExceptionIfNecessary();
+            return (EnvironmentDetectionType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class EnumeratePowerPackagesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal EnumeratePowerPackagesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public byte[][] PolicyGUID {
+        get {
+            RaiseExceptionIfNecessary();
+            return (byte[][])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetPowerPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetPowerPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public string PolicyDescriptor {
+        get {
+            RaiseExceptionIfNecessary();
+            return (string)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetActivePowerPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetActivePowerPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public byte[] PolicyGUID {
+        get {
+            RaiseExceptionIfNecessary();
+            return (byte[])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetActivePowerPackageCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetActivePowerPackageCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetGlobalPowerPolicyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetGlobalPowerPolicyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetGlobalPowerPolicyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetGlobalPowerPolicyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public GlobalPowerPolicyType GlobalPowerPolicy {
+        get {
+            RaiseExceptionIfNecessary();
+            return (GlobalPowerPolicyType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreAddKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreAddKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint KeyPairHandle {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreGetKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreGetKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public KeyPairType PublicKey {
+        get {
+            RaiseExceptionIfNecessary();
+            return (KeyPairType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreEnumerateKeysCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreEnumerateKeysCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint[] KeyPairHandles {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint[])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreRemoveKeyCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreRemoveKeyCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreGetPKCS10RequestCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreGetPKCS10RequestCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public byte[] CertificateRequest {
+        get {
+            RaiseExceptionIfNecessary();
+            return (byte[])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreAddCertificateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreAddCertificateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint CertHandle {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreGetCertificateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreGetCertificateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public CertificateType Certificate {
+        get {
+            RaiseExceptionIfNecessary();
+            return (CertificateType)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreUpdateCertificateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreUpdateCertificateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreEnumerateCertificatesCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreEnumerateCertificatesCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint[] CertHandles {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint[])results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class CertStoreRemoveCertificateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal CertStoreRemoveCertificateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetTLSCredentialsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetTLSCredentialsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetTLSCredentialsCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetTLSCredentialsCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public uint CertHandle {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[1];
+        }
+    }
+    public bool CertHandleSpecified {
+        get {
+            RaiseExceptionIfNecessary();
+            return (bool)results[2];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class EnableVpnRoutingCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal EnableVpnRoutingCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetConfigurationServerFQDNCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetConfigurationServerFQDNCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public string fqdn {
+        get {
+            RaiseExceptionIfNecessary();
+            return (string)results[1];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetConfigurationServerFQDNCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetConfigurationServerFQDNCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class SetAclEnabledStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal SetAclEnabledStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+}
+[System.CodeDom.Compiler.GeneratedCode("wsdl", "2.0.50727.1432")]
+[System.Diagnostics.DebuggerStepThrough]
+[System.ComponentModel.DesignerCategory("code")]
+public class GetAclEnabledStateCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+    private object[] results;
+    internal GetAclEnabledStateCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : base(exception, cancelled, userState) {
+        this.results = results;
+    }
+    public uint Result {
+        get {
+            RaiseExceptionIfNecessary();
+            return (uint)results[0];
+        }
+    }
+    public bool Enabled {
+        get {
+            RaiseExceptionIfNecessary();
+            return (bool)results[1];
+        }
+    }
+}
 }
