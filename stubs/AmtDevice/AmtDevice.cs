@@ -9,7 +9,7 @@ using System.Text;
 using System.Threading;
 using System.Xml.Linq;
 
-namespace AmtDevice
+namespace Stubs
 {
     public class AmtDevice : IDisposable
     {

@@ -1,5 +1,4 @@
 using System.Net;
-using System.Net.Sockets;
 using System.Reflection;
 using System.Threading.Tasks;
 using Xunit;
@@ -11,11 +10,7 @@ namespace UnprovisionEx.Tests
         [Fact]
         public async Task CallsToADeviceThatDoesNotAnswerFailSyncAndAsync()
         {
-            var listener = new TcpListener(IPAddress.Loopback, 0);
-            listener.Start();
-            int port = ((IPEndPoint)listener.LocalEndpoint).Port;
-            listener.Stop();
-            var service = new SecurityAdministrationService { Url = "http://127.0.0.1:" + port + "/SecurityAdministrationService" };
+            var service = new SecurityAdministrationService { Url = "http://127.0.0.1:" + DeviceTest.FreePort() + "/SecurityAdministrationService" };
 
             string version;
             Assert.Throws<WebException>(() => service.GetCoreVersion(out version));
@@ -23,8 +18,7 @@ namespace UnprovisionEx.Tests
             var completed = new TaskCompletionSource<GetCoreVersionCompletedEventArgs>();
             service.GetCoreVersionCompleted += (sender, e) => completed.SetResult(e);
             service.GetCoreVersionAsync("state");
-            Assert.Same(completed.Task, await Task.WhenAny(completed.Task, Task.Delay(30000)));
-            var args = await completed.Task;
+            var args = await DeviceTest.Within(completed.Task);
             Assert.IsType<WebException>(args.Error);
             Assert.Equal("state", args.UserState);
             Assert.Throws<TargetInvocationException>(() => args.Result);
