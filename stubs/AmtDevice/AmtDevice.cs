@@ -11,7 +11,7 @@ using System.Xml.Linq;
 
 namespace Stubs
 {
-    public class AmtDevice : IDisposable
+    public class AmtDevice
     {
         static readonly XNamespace Soap = "http://schemas.xmlsoap.org/soap/envelope/";
         static readonly XNamespace Ns = "http://schemas.intel.com/platform/client/SecurityAdministration/2004/01";
@@ -41,7 +41,6 @@ namespace Stubs
         readonly HashSet<uint> disabledEntries = new HashSet<uint>();
         uint nextHandle = 1;
         string coreVersion = "3.2.1";
-        Thread loop;
 
         public AmtDevice(int port)
         {
@@ -60,18 +59,12 @@ namespace Stubs
         public void Start()
         {
             listener.Start();
-            loop = new Thread(Serve) { IsBackground = true };
-            loop.Start();
+            new Thread(Serve) { IsBackground = true }.Start();
         }
 
         public void Stop()
         {
             listener.Close();
-        }
-
-        public void Dispose()
-        {
-            Stop();
         }
 
         void Serve()
