@@ -218,8 +218,8 @@ namespace Stubs
                 case "EnumerateCertificateHashEntries":
                     return Enumerate("CertificateHashes", "Handles");
                 case "EnableCertificateHashEntry":
-                    XElement entry;
-                    if (!Table("CertificateHashes").TryGetValue((uint)request.Element(Ns + "Handle"), out entry))
+                    XElement entry = Find("CertificateHashes", request, "Handle");
+                    if (entry == null)
                         return Status(InvalidHandle);
                     entry.Element(Ns + "Active").Value = request.Element(Ns + "Enabled").Value;
                     return Status(0);
@@ -233,8 +233,8 @@ namespace Stubs
                 case "CertStoreRemoveKey":
                     return Remove("Keys", request, "KeyPairHandle");
                 case "CertStoreGetPKCS10Request":
-                    XElement keyPair;
-                    if (!Table("Keys").TryGetValue((uint)request.Element(Ns + "KeyPairHandle"), out keyPair))
+                    XElement keyPair = Find("Keys", request, "KeyPairHandle");
+                    if (keyPair == null)
                         return Status(InvalidHandle);
                     return Status(0, Out("CertificateRequest", Request((string)request.Element(Ns + "DNName"),
                         (string)request.Element(Ns + "Usage"), keyPair.Descendants(Ns + "DERKey").FirstOrDefault())));
@@ -295,6 +295,14 @@ namespace Stubs
             return table;
         }
 
+        // The entry under the request's handle, or null when the table has none.
+        XElement Find(string table, XElement request, string handleName)
+        {
+            XElement value;
+            Table(table).TryGetValue((uint)request.Element(Ns + handleName), out value);
+            return value;
+        }
+
         XElement[] Add(string table, XElement value, string handleName)
         {
             uint handle = nextHandle++;
@@ -304,8 +312,8 @@ namespace Stubs
 
         XElement[] Get(string table, XElement request, string handleName, string valueName)
         {
-            XElement value;
-            if (!Table(table).TryGetValue((uint)request.Element(Ns + handleName), out value))
+            XElement value = Find(table, request, handleName);
+            if (value == null)
                 return Status(InvalidHandle);
             return Status(0, new XElement(Ns + valueName, value.Nodes()));
         }
