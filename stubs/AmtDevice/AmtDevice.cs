@@ -108,8 +108,16 @@ namespace Stubs
             context.Response.StatusCode = httpStatus;
             context.Response.ContentType = "text/xml; charset=utf-8";
             context.Response.ContentLength64 = bytes.Length;
-            context.Response.OutputStream.Write(bytes, 0, bytes.Length);
-            context.Response.Close();
+            try
+            {
+                context.Response.OutputStream.Write(bytes, 0, bytes.Length);
+                context.Response.Close();
+            }
+            catch (Exception)
+            {
+                // The client dropped the connection before the answer: there is no one left to answer.
+                context.Response.Abort();
+            }
         }
 
         // Answers the operation's out elements, StatusCode first; null for an operation it does not know.

@@ -1,4 +1,7 @@
+using System.Diagnostics;
+using System.Threading;
 using System.Threading.Tasks;
+using Stubs;
 using Xunit;
 
 namespace UnprovisionEx.Tests
@@ -55,6 +58,35 @@ namespace UnprovisionEx.Tests
                 ended.SetResult(new[] { status, total, count, handles[0], (uint)result.AsyncState });
             }, 42u);
             Assert.Equal(new[] { 0u, 2u, 1u, second, 42u }, await Within(ended.Task));
+        }
+
+        [Fact]
+        public void CallsAbortedBeforeTheAnswerLeaveTheDeviceRunning()
+        {
+            // The device as the README starts it, in a process of its own.
+            int port = FreePort();
+            var start = new ProcessStartInfo(typeof(AmtDevice).Assembly.Location, port.ToString()) { UseShellExecute = false, RedirectStandardOutput = true };
+            using (var device = Process.Start(start))
+            {
+                try
+                {
+                    device.StandardOutput.ReadLine();
+                    service.Url = "http://127.0.0.1:" + port + "/SecurityAdministrationService";
+                    for (int i = 0; i < 200; i++)
+                    {
+                        service.GetCoreVersionAsync();
+                        Thread.Sleep(1);
+                        service.Abort();
+                    }
+                    string version;
+                    Assert.Equal(0u, service.GetCoreVersion(out version));
+                }
+                finally
+                {
+                    if (!device.HasExited)
+                        device.Kill();
+                }
+            }
         }
     }
 }
