@@ -20,8 +20,11 @@ class Program
         string version;
         Console.WriteLine("GetCoreVersion: status " + service.GetCoreVersion(out version) + ", version " + version);
         uint mode;
-        Console.WriteLine("GetProvisioningMode: status " + service.GetProvisioningMode(out mode) + ", mode " + mode);
-        uint status = service.Unprovision(mode);
+        uint status = service.GetProvisioningMode(out mode);
+        Console.WriteLine("GetProvisioningMode: status " + status + ", mode " + mode);
+        if (status != 0)
+            return 1;
+        status = service.Unprovision(mode);
         Console.WriteLine("Unprovision: status " + status);
         return status == 0 ? 0 : 1;
     }
